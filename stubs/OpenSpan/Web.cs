@@ -239,11 +239,11 @@ namespace OpenSpan.Adapters.Web
             {
                 List<HtmlNode> cells = tr.Elements("td").Concat(tr.Elements("th")).OrderBy(c => c.StreamPosition).ToList();
                 KeyValuePair<TableSchemaRow, int> fit = rows.FirstOrDefault(row => row.Key.Fits(cells));
-                if (fit.Key == null || fit.Value >= open.Count)
+                if (fit.Key == null || fit.Value > open.Count)
                     return null;
                 TableInstance instance = new TableInstance(fit.Key, cells);
-                open[fit.Value].Children.Add(instance);
-                open.RemoveRange(fit.Value + 1, open.Count - fit.Value - 1);
+                open[fit.Value - 1].Children.Add(instance);
+                open.RemoveRange(fit.Value, open.Count - fit.Value);
                 open.Add(instance);
             }
             return trs.Count == 0 ? null : root;
