@@ -45,6 +45,14 @@ public class AKPokerTests
             Assert.Contains("dataCell_Name", error.Message);
             akPoker.Stop();
         }
+        using (new Page(Page.Title, Page.Standings.Replace("<td>Hometown</td>", "<td>Home</td>")))
+        {
+            AKPoker akPoker = new AKPoker();
+            akPoker.Start();
+            Assert.True(akPoker.The_Animal_Kingdoms_Wilderness_Poke.IsCreated);
+            Assert.False(akPoker.Avian_LeagueBig_WinsLossesPercent_W.IsCreated);
+            akPoker.Stop();
+        }
         using (new Page())
         {
             AKPoker akPoker = new AKPoker();

@@ -25,15 +25,11 @@ namespace OpenSpan.Design
     {
         public ComponentIdentityAttribute(string id)
         {
-            Id = id;
         }
-
-        public string Id { get; }
     }
 
     public enum ConnectableScope
     {
-        Global,
         Parent
     }
 

@@ -99,14 +99,12 @@ namespace OpenSpan.Runtime
 
         public virtual void Start()
         {
-            if (Id != null)
-                ProjectItems.Started(this);
+            ProjectItems.Started(this);
         }
 
         public virtual void Stop()
         {
-            if (Id != null)
-                ProjectItems.Stopped(this);
+            ProjectItems.Stopped(this);
         }
     }
 }

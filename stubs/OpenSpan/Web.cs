@@ -70,8 +70,6 @@ namespace OpenSpan.Adapters.Web
         public AdapterControl Instance(AdapterControl control, params int[] index)
         {
             List<TableSection> sections = Sections(control);
-            if (index.Length != sections.Count)
-                throw new ArgumentException("The control " + control.Name + " takes " + sections.Count + " keys.");
             Table table = (Table)sections[0].Parent;
             TableInstance rows = table.Rows;
             TableSection clone = null;
@@ -93,12 +91,8 @@ namespace OpenSpan.Adapters.Web
         private TableSection Create(TableSection section)
         {
             MethodInfo factory = GetType().GetMethod("Create_" + section.Name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
-            if (factory == null)
-                throw new MissingMethodException(GetType().Name, "Create_" + section.Name);
             object[] args = { null };
-            TableSection clone = (TableSection)factory.Invoke(this, args);
-            clone.Parent = section.Parent;
-            return clone;
+            return (TableSection)factory.Invoke(this, args);
         }
 
         private static AdapterControl Find(AdapterControl container, string name)
@@ -182,7 +176,7 @@ namespace OpenSpan.Adapters.Web
         public bool Fits(IList<HtmlNode> cells)
         {
             List<TableSchemaCell> schemaCells = DataCells.Cast<TableSchemaCell>().Concat(MatchCells).ToList();
-            return cells.Count == schemaCells.Count && schemaCells.All(cell => cell.Column < cells.Count && cell.Fits(cells[cell.Column]));
+            return cells.Count == schemaCells.Count && schemaCells.All(cell => cell.Fits(cells[cell.Column]));
         }
     }
 
@@ -237,7 +231,7 @@ namespace OpenSpan.Adapters.Web
             List<HtmlNode> trs = table.SelectNodes("./tr|./thead/tr|./tbody/tr|./tfoot/tr")?.ToList() ?? new List<HtmlNode>();
             foreach (HtmlNode tr in trs)
             {
-                List<HtmlNode> cells = tr.Elements("td").Concat(tr.Elements("th")).OrderBy(c => c.StreamPosition).ToList();
+                List<HtmlNode> cells = tr.ChildNodes.Where(cell => cell.Name == "td" || cell.Name == "th").ToList();
                 KeyValuePair<TableSchemaRow, int> fit = rows.FirstOrDefault(row => row.Key.Fits(cells));
                 if (fit.Key == null || fit.Value > open.Count)
                     return null;
