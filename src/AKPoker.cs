@@ -619,7 +619,7 @@ namespace HTMLGrid_to_Excel
 			OpenSpan.Adapters.TextMatchData output__W__DocumentUrlMatchRule170_Fragment = (new OpenSpan.Adapters.TextMatchData());
 			output__W__DocumentUrlMatchRule170.Fragment = output__W__DocumentUrlMatchRule170_Fragment;
 			OpenSpan.Adapters.TextMatchData output__W__DocumentUrlMatchRule170_Host = (new OpenSpan.Adapters.TextMatchData());
-			output__W__DocumentUrlMatchRule170_Host.Text = "training.openspan.com";
+			output__W__DocumentUrlMatchRule170_Host.Text = "poker-tour.example";
 			output__W__DocumentUrlMatchRule170.Host = output__W__DocumentUrlMatchRule170_Host;
 			OpenSpan.Adapters.TextMatchData output__W__DocumentUrlMatchRule170_Path = (new OpenSpan.Adapters.TextMatchData());
 			output__W__DocumentUrlMatchRule170_Path.Text = "/rankings.html";

@@ -17,7 +17,7 @@ namespace PokerTour
         /// <summary>Serves the folder on 127.0.0.1 at the port; port 0 takes a free one.</summary>
         public Site(string folder, int port)
         {
-            this.folder = Path.GetFullPath(folder);
+            this.folder = Path.GetFullPath(folder).TrimEnd(Path.DirectorySeparatorChar);
             listener = new TcpListener(IPAddress.Loopback, port);
             listener.Start();
             new Thread(Serve) { IsBackground = true }.Start();
@@ -52,7 +52,14 @@ namespace PokerTour
                 }
                 using (client)
                 using (NetworkStream stream = client.GetStream())
-                    Answer(stream);
+                    try
+                    {
+                        Answer(stream);
+                    }
+                    catch (IOException)
+                    {
+                        // the client went away: serve the next one
+                    }
             }
         }
 

@@ -256,7 +256,7 @@ namespace HTMLGrid_to_Excel
 				OpenSpan.Adapters.TextMatchData defaultTextMatchData9 = new OpenSpan.Adapters.TextMatchData();
 			documentUrlMatchRule11.Fragment = defaultTextMatchData9;
 				OpenSpan.Adapters.TextMatchData textMatchData8 = new OpenSpan.Adapters.TextMatchData();
-				textMatchData8.Text = "training.example";
+				textMatchData8.Text = "poker-tour.example";
 			documentUrlMatchRule11.Host = textMatchData8;
 				OpenSpan.Adapters.TextMatchData textMatchData9 = new OpenSpan.Adapters.TextMatchData();
 				textMatchData9.Text = "/rankings.html";
