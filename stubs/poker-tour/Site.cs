@@ -50,16 +50,19 @@ namespace PokerTour
                 {
                     return;
                 }
-                using (client)
-                using (NetworkStream stream = client.GetStream())
-                    try
-                    {
-                        Answer(stream);
-                    }
-                    catch (IOException)
-                    {
-                        // the client went away: serve the next one
-                    }
+                new Thread(() =>
+                {
+                    using (client)
+                    using (NetworkStream stream = client.GetStream())
+                        try
+                        {
+                            Answer(stream);
+                        }
+                        catch (IOException)
+                        {
+                            // the client went away
+                        }
+                }) { IsBackground = true }.Start();
             }
         }
 
