@@ -43,157 +43,157 @@ namespace HTMLGrid_to_Excel
         internal global::OpenSpan.Adapters.ActiveX.ActiveXFactory Create_activeXFactory1(out global::System.Collections.Generic.ICollection<System.ComponentModel.IComponent> components)
         {
             components = new List<IComponent>();
-            global::OpenSpan.Adapters.ActiveX.ActiveXFactory @__var = new global::OpenSpan.Adapters.ActiveX.ActiveXFactory();
+            global::OpenSpan.Adapters.ActiveX.ActiveXFactory activeXFactory1 = new global::OpenSpan.Adapters.ActiveX.ActiveXFactory();
             // 
             // Id is 'ActiveXTargetFactory-8CACCFDA8FEFD75'
             // 
-            SetId(@__var, new OpenSpan.Design.ComponentIdentity("ActiveXTargetFactory-8CACCFDA8FEFD75"));
+            SetId(activeXFactory1, new OpenSpan.Design.ComponentIdentity("ActiveXTargetFactory-8CACCFDA8FEFD75"));
             // 
             // activeXFactory1
             // 
-            @__var.Extender = null;
-            @__var.FactoryName = null;
-            @__var.ForwardObjectExplorerEvent = true;
-            @__var.MatchingIndex = 1;
+            activeXFactory1.Extender = null;
+            activeXFactory1.FactoryName = null;
+            activeXFactory1.ForwardObjectExplorerEvent = true;
+            activeXFactory1.MatchingIndex = 1;
             // 
-            // moduleNameMatchRule5
+            // moduleNameMatchRule542
             // 
-            global::OpenSpan.Adapters.Windows.MatchRules.ModuleNameMatchRule @__var1 = new global::OpenSpan.Adapters.Windows.MatchRules.ModuleNameMatchRule();
+            global::OpenSpan.Adapters.Windows.MatchRules.ModuleNameMatchRule moduleNameMatchRule542 = new global::OpenSpan.Adapters.Windows.MatchRules.ModuleNameMatchRule();
             // 
-            // text4
+            // textMatchData
             // 
-            global::OpenSpan.Adapters.TextMatchData @__var2 = new global::OpenSpan.Adapters.TextMatchData();
+            global::OpenSpan.Adapters.TextMatchData textMatchData = new global::OpenSpan.Adapters.TextMatchData();
             // 
-            // text4
+            // textMatchData
             // 
-            @__var2.Text = @"ole32.dll";
+            textMatchData.Text = @"ole32.dll";
             // 
-            // moduleNameMatchRule5
+            // moduleNameMatchRule542
             // 
-            ((global::OpenSpan.Adapters.MatchRules.TextMatchRule)(@__var1)).Text = @__var2;
-            // 
-            // activeXFactory1
-            // 
-            @__var.MatchRules.Add(@__var1);
+            ((global::OpenSpan.Adapters.MatchRules.TextMatchRule)(moduleNameMatchRule542)).Text = textMatchData;
             // 
             // activeXFactory1
             // 
-            @__var.Name = "activeXFactory1";
+            activeXFactory1.MatchRules.Add(moduleNameMatchRule542);
             // 
             // activeXFactory1
             // 
-            @__var.TargetTypeString = "OpenSpan.Adapters.Windows.WindowsModule, OpenSpan.Adapters.Windows";
+            activeXFactory1.Name = "activeXFactory1";
             // 
             // activeXFactory1
             // 
-            @__var.UseKeys = true;
+            activeXFactory1.TargetTypeString = "OpenSpan.Adapters.Windows.WindowsModule, OpenSpan.Adapters.Windows";
+            // 
+            // activeXFactory1
+            // 
+            activeXFactory1.UseKeys = true;
             // 
             // Id is 'ModuleNameMatchRule-8CACCFDA90084A5'
             // 
-            SetId(@__var1, new OpenSpan.Design.ComponentIdentity("ModuleNameMatchRule-8CACCFDA90084A5"));
-            components.Add(@__var1);
-            return @__var;
+            SetId(moduleNameMatchRule542, new OpenSpan.Design.ComponentIdentity("ModuleNameMatchRule-8CACCFDA90084A5"));
+            components.Add(moduleNameMatchRule542);
+            return activeXFactory1;
         }
         
         internal global::OpenSpan.Adapters.Windows.MatchRules.ModuleNameMatchRule Create_moduleNameMatchRule542(out global::System.Collections.Generic.ICollection<System.ComponentModel.IComponent> components)
         {
             components = new List<IComponent>();
-            global::OpenSpan.Adapters.Windows.MatchRules.ModuleNameMatchRule @__var = new global::OpenSpan.Adapters.Windows.MatchRules.ModuleNameMatchRule();
+            global::OpenSpan.Adapters.Windows.MatchRules.ModuleNameMatchRule moduleNameMatchRule542 = new global::OpenSpan.Adapters.Windows.MatchRules.ModuleNameMatchRule();
             // 
             // Id is 'ModuleNameMatchRule-8CACCFDA90084A5'
             // 
-            SetId(@__var, new OpenSpan.Design.ComponentIdentity("ModuleNameMatchRule-8CACCFDA90084A5"));
+            SetId(moduleNameMatchRule542, new OpenSpan.Design.ComponentIdentity("ModuleNameMatchRule-8CACCFDA90084A5"));
             // 
-            // text4
+            // textMatchData
             // 
-            global::OpenSpan.Adapters.TextMatchData @__var1 = new global::OpenSpan.Adapters.TextMatchData();
+            global::OpenSpan.Adapters.TextMatchData textMatchData = new global::OpenSpan.Adapters.TextMatchData();
             // 
-            // text4
+            // textMatchData
             // 
-            @__var1.Text = @"ole32.dll";
+            textMatchData.Text = @"ole32.dll";
             // 
-            // moduleNameMatchRule5
+            // moduleNameMatchRule542
             // 
-            ((global::OpenSpan.Adapters.MatchRules.TextMatchRule)(@__var)).Text = @__var1;
-            return @__var;
+            ((global::OpenSpan.Adapters.MatchRules.TextMatchRule)(moduleNameMatchRule542)).Text = textMatchData;
+            return moduleNameMatchRule542;
         }
         
         internal global::OpenSpan.Adapters.Web.MicrosoftHTMLFactory Create_microsoftHtmlFactory1(out global::System.Collections.Generic.ICollection<System.ComponentModel.IComponent> components)
         {
             components = new List<IComponent>();
-            global::OpenSpan.Adapters.Web.MicrosoftHTMLFactory @__var = new global::OpenSpan.Adapters.Web.MicrosoftHTMLFactory();
+            global::OpenSpan.Adapters.Web.MicrosoftHTMLFactory microsoftHtmlFactory1 = new global::OpenSpan.Adapters.Web.MicrosoftHTMLFactory();
             // 
             // Id is 'InternetExplorerServerFactory-8CACCFDA9020BD5'
             // 
-            SetId(@__var, new OpenSpan.Design.ComponentIdentity("InternetExplorerServerFactory-8CACCFDA9020BD5"));
+            SetId(microsoftHtmlFactory1, new OpenSpan.Design.ComponentIdentity("InternetExplorerServerFactory-8CACCFDA9020BD5"));
             // 
             // microsoftHtmlFactory1
             // 
-            @__var.Extender = null;
-            @__var.FactoryName = null;
-            @__var.ForwardObjectExplorerEvent = true;
-            @__var.MatchingIndex = 1;
+            microsoftHtmlFactory1.Extender = null;
+            microsoftHtmlFactory1.FactoryName = null;
+            microsoftHtmlFactory1.ForwardObjectExplorerEvent = true;
+            microsoftHtmlFactory1.MatchingIndex = 1;
             // 
-            // moduleNameMatchRule5
+            // moduleNameMatchRule544
             // 
-            global::OpenSpan.Adapters.Windows.MatchRules.ModuleNameMatchRule @__var1 = new global::OpenSpan.Adapters.Windows.MatchRules.ModuleNameMatchRule();
+            global::OpenSpan.Adapters.Windows.MatchRules.ModuleNameMatchRule moduleNameMatchRule544 = new global::OpenSpan.Adapters.Windows.MatchRules.ModuleNameMatchRule();
             // 
-            // text4
+            // textMatchData1
             // 
-            global::OpenSpan.Adapters.TextMatchData @__var2 = new global::OpenSpan.Adapters.TextMatchData();
+            global::OpenSpan.Adapters.TextMatchData textMatchData1 = new global::OpenSpan.Adapters.TextMatchData();
             // 
-            // text4
+            // textMatchData1
             // 
-            @__var2.Text = @"mshtml.dll";
+            textMatchData1.Text = @"mshtml.dll";
             // 
-            // moduleNameMatchRule5
+            // moduleNameMatchRule544
             // 
-            ((global::OpenSpan.Adapters.MatchRules.TextMatchRule)(@__var1)).Text = @__var2;
-            // 
-            // microsoftHtmlFactory1
-            // 
-            @__var.MatchRules.Add(@__var1);
+            ((global::OpenSpan.Adapters.MatchRules.TextMatchRule)(moduleNameMatchRule544)).Text = textMatchData1;
             // 
             // microsoftHtmlFactory1
             // 
-            @__var.Name = "microsoftHtmlFactory1";
+            microsoftHtmlFactory1.MatchRules.Add(moduleNameMatchRule544);
             // 
             // microsoftHtmlFactory1
             // 
-            @__var.TargetTypeString = "OpenSpan.Adapters.Windows.WindowsModule, OpenSpan.Adapters.Windows";
+            microsoftHtmlFactory1.Name = "microsoftHtmlFactory1";
             // 
             // microsoftHtmlFactory1
             // 
-            @__var.UseKeys = true;
+            microsoftHtmlFactory1.TargetTypeString = "OpenSpan.Adapters.Windows.WindowsModule, OpenSpan.Adapters.Windows";
+            // 
+            // microsoftHtmlFactory1
+            // 
+            microsoftHtmlFactory1.UseKeys = true;
             // 
             // Id is 'ModuleNameMatchRule-8CACCFDA9039305'
             // 
-            SetId(@__var1, new OpenSpan.Design.ComponentIdentity("ModuleNameMatchRule-8CACCFDA9039305"));
-            components.Add(@__var1);
-            return @__var;
+            SetId(moduleNameMatchRule544, new OpenSpan.Design.ComponentIdentity("ModuleNameMatchRule-8CACCFDA9039305"));
+            components.Add(moduleNameMatchRule544);
+            return microsoftHtmlFactory1;
         }
         
         internal global::OpenSpan.Adapters.Windows.MatchRules.ModuleNameMatchRule Create_moduleNameMatchRule544(out global::System.Collections.Generic.ICollection<global::System.ComponentModel.IComponent> components)
         {
             components = new global::System.Collections.Generic.List<global::System.ComponentModel.IComponent>();
-            global::OpenSpan.Adapters.Windows.MatchRules.ModuleNameMatchRule @__var = new global::OpenSpan.Adapters.Windows.MatchRules.ModuleNameMatchRule();
+            global::OpenSpan.Adapters.Windows.MatchRules.ModuleNameMatchRule moduleNameMatchRule544 = new global::OpenSpan.Adapters.Windows.MatchRules.ModuleNameMatchRule();
             // 
             // Id is 'ModuleNameMatchRule-8CACCFDA9039305'
             // 
-            SetId(@__var, new OpenSpan.Design.ComponentIdentity("ModuleNameMatchRule-8CACCFDA9039305"));
+            SetId(moduleNameMatchRule544, new OpenSpan.Design.ComponentIdentity("ModuleNameMatchRule-8CACCFDA9039305"));
             // 
-            // text4
+            // textMatchData1
             // 
-            global::OpenSpan.Adapters.TextMatchData @__var1 = new global::OpenSpan.Adapters.TextMatchData();
+            global::OpenSpan.Adapters.TextMatchData textMatchData1 = new global::OpenSpan.Adapters.TextMatchData();
             // 
-            // text4
+            // textMatchData1
             // 
-            @__var1.Text = @"mshtml.dll";
+            textMatchData1.Text = @"mshtml.dll";
             // 
-            // moduleNameMatchRule5
+            // moduleNameMatchRule544
             // 
-            ((global::OpenSpan.Adapters.MatchRules.TextMatchRule)(@__var)).Text = @__var1;
-            return @__var;
+            ((global::OpenSpan.Adapters.MatchRules.TextMatchRule)(moduleNameMatchRule544)).Text = textMatchData1;
+            return moduleNameMatchRule544;
         }
         #endregion
 
