@@ -517,7 +517,7 @@ namespace HTMLGrid_to_Excel {
             dynamicProperty.NoInputConvesion = false;
             dynamicProperty.Source = "f40e90a5-1a07-4c2d-bb7a-8a6626e3cc83";
             dynamicProperty.ValidateConnectionCallback = null;
-            dynamicProperty.Visibility = ((OpenSpan.TypeManagement.MemberVisibilityLevel)(1));
+            dynamicProperty.Visibility = OpenSpan.TypeManagement.MemberVisibilityLevel.Serialization;
             dynamicProperty.CodeDomData = resources.GetString("_AKPoker_2_");
             this.Div.DynamicMembers.Add(dynamicProperty);
             this.Div.Extender = null;
@@ -532,7 +532,7 @@ namespace HTMLGrid_to_Excel {
             dynamicProperty1.NoInputConvesion = false;
             dynamicProperty1.Source = "ecb79dda-98ae-4752-a523-610bafeb5993";
             dynamicProperty1.ValidateConnectionCallback = null;
-            dynamicProperty1.Visibility = ((OpenSpan.TypeManagement.MemberVisibilityLevel)(1));
+            dynamicProperty1.Visibility = OpenSpan.TypeManagement.MemberVisibilityLevel.Serialization;
             dynamicProperty1.CodeDomData = resources.GetString("_AKPoker_3_");
             this.League.DynamicMembers.Add(dynamicProperty1);
             this.League.Extender = null;
@@ -546,7 +546,7 @@ namespace HTMLGrid_to_Excel {
             dynamicProperty2.NoInputConvesion = false;
             dynamicProperty2.Source = "319cc2a4-2b65-4706-ae9f-4bb32c8c1da8";
             dynamicProperty2.ValidateConnectionCallback = null;
-            dynamicProperty2.Visibility = ((OpenSpan.TypeManagement.MemberVisibilityLevel)(1));
+            dynamicProperty2.Visibility = OpenSpan.TypeManagement.MemberVisibilityLevel.Serialization;
             dynamicProperty2.CodeDomData = resources.GetString("_AKPoker_4_");
             this.Avian_LeagueBig_WinsLossesPercent_W.DynamicMembers.Add(dynamicProperty2);
             this.Avian_LeagueBig_WinsLossesPercent_W.ElementId = null;

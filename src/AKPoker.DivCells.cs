@@ -37,7 +37,7 @@ namespace HTMLGrid_to_Excel {
 				#region TableSchemaRowMatchRule: RuleTableCell
 				OpenSpan.Adapters.Web.MatchRules.TableSchemaRowMatchRule tableSchemaRowMatchRule2 = new OpenSpan.Adapters.Web.MatchRules.TableSchemaRowMatchRule();
 				{
-					SetId((System.ComponentModel.IComponent) tableSchemaRowMatchRule2, new OpenSpan.Design.ComponentIdentity("TableSchemaRowMatchRule-8CBBC9AE6B87710"));
+					SetId(tableSchemaRowMatchRule2, new OpenSpan.Design.ComponentIdentity("TableSchemaRowMatchRule-8CBBC9AE6B87710"));
 					tableSchemaRowMatchRule2.SchemaRowId = new System.Guid("3ed174b9-66df-4375-badd-a5ef14d1fe91");
 				}
 				#endregion
@@ -45,7 +45,7 @@ namespace HTMLGrid_to_Excel {
 				#region TableCellColumnIndexMatchRule: CellIndexMatchRule0
 				OpenSpan.Adapters.Web.MatchRules.TableCellColumnIndexMatchRule tableCellColumnIndexMatchRule2 = new OpenSpan.Adapters.Web.MatchRules.TableCellColumnIndexMatchRule();
 				{
-					SetId((System.ComponentModel.IComponent) tableCellColumnIndexMatchRule2, new OpenSpan.Design.ComponentIdentity("TableCellColumnIndexMatchRule-8CBBC9AE6BD0CA0"));
+					SetId(tableCellColumnIndexMatchRule2, new OpenSpan.Design.ComponentIdentity("TableCellColumnIndexMatchRule-8CBBC9AE6BD0CA0"));
 					tableCellColumnIndexMatchRule2.ColumnIndex = 0;
 				}
 				#endregion
@@ -97,7 +97,7 @@ namespace HTMLGrid_to_Excel {
 				#region TableSchemaRowMatchRule: RuleTableCell
 				OpenSpan.Adapters.Web.MatchRules.TableSchemaRowMatchRule tableSchemaRowMatchRule3 = new OpenSpan.Adapters.Web.MatchRules.TableSchemaRowMatchRule();
 				{
-					SetId((System.ComponentModel.IComponent) tableSchemaRowMatchRule3, new OpenSpan.Design.ComponentIdentity("TableSchemaRowMatchRule-8CBBC9AE6CC5480"));
+					SetId(tableSchemaRowMatchRule3, new OpenSpan.Design.ComponentIdentity("TableSchemaRowMatchRule-8CBBC9AE6CC5480"));
 					tableSchemaRowMatchRule3.SchemaRowId = new System.Guid("3ed174b9-66df-4375-badd-a5ef14d1fe91");
 				}
 				#endregion
@@ -105,7 +105,7 @@ namespace HTMLGrid_to_Excel {
 				#region TableCellColumnIndexMatchRule: CellIndexMatchRule1
 				OpenSpan.Adapters.Web.MatchRules.TableCellColumnIndexMatchRule tableCellColumnIndexMatchRule3 = new OpenSpan.Adapters.Web.MatchRules.TableCellColumnIndexMatchRule();
 				{
-					SetId((System.ComponentModel.IComponent) tableCellColumnIndexMatchRule3, new OpenSpan.Design.ComponentIdentity("TableCellColumnIndexMatchRule-8CBBC9AE6D0EA10"));
+					SetId(tableCellColumnIndexMatchRule3, new OpenSpan.Design.ComponentIdentity("TableCellColumnIndexMatchRule-8CBBC9AE6D0EA10"));
 					tableCellColumnIndexMatchRule3.ColumnIndex = 1;
 				}
 				#endregion
@@ -157,7 +157,7 @@ namespace HTMLGrid_to_Excel {
 				#region TableSchemaRowMatchRule: RuleTableCell
 				OpenSpan.Adapters.Web.MatchRules.TableSchemaRowMatchRule tableSchemaRowMatchRule4 = new OpenSpan.Adapters.Web.MatchRules.TableSchemaRowMatchRule();
 				{
-					SetId((System.ComponentModel.IComponent) tableSchemaRowMatchRule4, new OpenSpan.Design.ComponentIdentity("TableSchemaRowMatchRule-8CBBC9AE6E4C780"));
+					SetId(tableSchemaRowMatchRule4, new OpenSpan.Design.ComponentIdentity("TableSchemaRowMatchRule-8CBBC9AE6E4C780"));
 					tableSchemaRowMatchRule4.SchemaRowId = new System.Guid("3ed174b9-66df-4375-badd-a5ef14d1fe91");
 				}
 				#endregion
@@ -165,7 +165,7 @@ namespace HTMLGrid_to_Excel {
 				#region TableCellColumnIndexMatchRule: CellIndexMatchRule2
 				OpenSpan.Adapters.Web.MatchRules.TableCellColumnIndexMatchRule tableCellColumnIndexMatchRule4 = new OpenSpan.Adapters.Web.MatchRules.TableCellColumnIndexMatchRule();
 				{
-					SetId((System.ComponentModel.IComponent) tableCellColumnIndexMatchRule4, new OpenSpan.Design.ComponentIdentity("TableCellColumnIndexMatchRule-8CBBC9AE6E95D10"));
+					SetId(tableCellColumnIndexMatchRule4, new OpenSpan.Design.ComponentIdentity("TableCellColumnIndexMatchRule-8CBBC9AE6E95D10"));
 					tableCellColumnIndexMatchRule4.ColumnIndex = 2;
 				}
 				#endregion
@@ -217,7 +217,7 @@ namespace HTMLGrid_to_Excel {
 				#region TableSchemaRowMatchRule: RuleTableCell
 				OpenSpan.Adapters.Web.MatchRules.TableSchemaRowMatchRule tableSchemaRowMatchRule5 = new OpenSpan.Adapters.Web.MatchRules.TableSchemaRowMatchRule();
 				{
-					SetId((System.ComponentModel.IComponent) tableSchemaRowMatchRule5, new OpenSpan.Design.ComponentIdentity("TableSchemaRowMatchRule-8CBBC9AE6FA2C20"));
+					SetId(tableSchemaRowMatchRule5, new OpenSpan.Design.ComponentIdentity("TableSchemaRowMatchRule-8CBBC9AE6FA2C20"));
 					tableSchemaRowMatchRule5.SchemaRowId = new System.Guid("3ed174b9-66df-4375-badd-a5ef14d1fe91");
 				}
 				#endregion
@@ -225,7 +225,7 @@ namespace HTMLGrid_to_Excel {
 				#region TableCellColumnIndexMatchRule: CellIndexMatchRule3
 				OpenSpan.Adapters.Web.MatchRules.TableCellColumnIndexMatchRule tableCellColumnIndexMatchRule5 = new OpenSpan.Adapters.Web.MatchRules.TableCellColumnIndexMatchRule();
 				{
-					SetId((System.ComponentModel.IComponent) tableCellColumnIndexMatchRule5, new OpenSpan.Design.ComponentIdentity("TableCellColumnIndexMatchRule-8CBBC9AE6FD3A80"));
+					SetId(tableCellColumnIndexMatchRule5, new OpenSpan.Design.ComponentIdentity("TableCellColumnIndexMatchRule-8CBBC9AE6FD3A80"));
 					tableCellColumnIndexMatchRule5.ColumnIndex = 3;
 				}
 				#endregion
@@ -277,7 +277,7 @@ namespace HTMLGrid_to_Excel {
 				#region TableSchemaRowMatchRule: RuleTableCell
 				OpenSpan.Adapters.Web.MatchRules.TableSchemaRowMatchRule tableSchemaRowMatchRule6 = new OpenSpan.Adapters.Web.MatchRules.TableSchemaRowMatchRule();
 				{
-					SetId((System.ComponentModel.IComponent) tableSchemaRowMatchRule6, new OpenSpan.Design.ComponentIdentity("TableSchemaRowMatchRule-8CBBC9AE70C8260"));
+					SetId(tableSchemaRowMatchRule6, new OpenSpan.Design.ComponentIdentity("TableSchemaRowMatchRule-8CBBC9AE70C8260"));
 					tableSchemaRowMatchRule6.SchemaRowId = new System.Guid("3ed174b9-66df-4375-badd-a5ef14d1fe91");
 				}
 				#endregion
@@ -285,7 +285,7 @@ namespace HTMLGrid_to_Excel {
 				#region TableCellColumnIndexMatchRule: CellIndexMatchRule4
 				OpenSpan.Adapters.Web.MatchRules.TableCellColumnIndexMatchRule tableCellColumnIndexMatchRule6 = new OpenSpan.Adapters.Web.MatchRules.TableCellColumnIndexMatchRule();
 				{
-					SetId((System.ComponentModel.IComponent) tableCellColumnIndexMatchRule6, new OpenSpan.Design.ComponentIdentity("TableCellColumnIndexMatchRule-8CBBC9AE70F90C0"));
+					SetId(tableCellColumnIndexMatchRule6, new OpenSpan.Design.ComponentIdentity("TableCellColumnIndexMatchRule-8CBBC9AE70F90C0"));
 					tableCellColumnIndexMatchRule6.ColumnIndex = 4;
 				}
 				#endregion
@@ -337,7 +337,7 @@ namespace HTMLGrid_to_Excel {
 				#region TableSchemaRowMatchRule: RuleTableCell
 				OpenSpan.Adapters.Web.MatchRules.TableSchemaRowMatchRule tableSchemaRowMatchRule7 = new OpenSpan.Adapters.Web.MatchRules.TableSchemaRowMatchRule();
 				{
-					SetId((System.ComponentModel.IComponent) tableSchemaRowMatchRule7, new OpenSpan.Design.ComponentIdentity("TableSchemaRowMatchRule-8CBBC9AE7205FD0"));
+					SetId(tableSchemaRowMatchRule7, new OpenSpan.Design.ComponentIdentity("TableSchemaRowMatchRule-8CBBC9AE7205FD0"));
 					tableSchemaRowMatchRule7.SchemaRowId = new System.Guid("3ed174b9-66df-4375-badd-a5ef14d1fe91");
 				}
 				#endregion
@@ -345,7 +345,7 @@ namespace HTMLGrid_to_Excel {
 				#region TableCellColumnIndexMatchRule: CellIndexMatchRule5
 				OpenSpan.Adapters.Web.MatchRules.TableCellColumnIndexMatchRule tableCellColumnIndexMatchRule7 = new OpenSpan.Adapters.Web.MatchRules.TableCellColumnIndexMatchRule();
 				{
-					SetId((System.ComponentModel.IComponent) tableCellColumnIndexMatchRule7, new OpenSpan.Design.ComponentIdentity("TableCellColumnIndexMatchRule-8CBBC9AE724F560"));
+					SetId(tableCellColumnIndexMatchRule7, new OpenSpan.Design.ComponentIdentity("TableCellColumnIndexMatchRule-8CBBC9AE724F560"));
 					tableCellColumnIndexMatchRule7.ColumnIndex = 5;
 				}
 				#endregion
@@ -397,7 +397,7 @@ namespace HTMLGrid_to_Excel {
 				#region TableSchemaRowMatchRule: RuleTableCell
 				OpenSpan.Adapters.Web.MatchRules.TableSchemaRowMatchRule tableSchemaRowMatchRule8 = new OpenSpan.Adapters.Web.MatchRules.TableSchemaRowMatchRule();
 				{
-					SetId((System.ComponentModel.IComponent) tableSchemaRowMatchRule8, new OpenSpan.Design.ComponentIdentity("TableSchemaRowMatchRule-8CBBC9AE7374BA0"));
+					SetId(tableSchemaRowMatchRule8, new OpenSpan.Design.ComponentIdentity("TableSchemaRowMatchRule-8CBBC9AE7374BA0"));
 					tableSchemaRowMatchRule8.SchemaRowId = new System.Guid("3ed174b9-66df-4375-badd-a5ef14d1fe91");
 				}
 				#endregion
@@ -405,7 +405,7 @@ namespace HTMLGrid_to_Excel {
 				#region TableCellColumnIndexMatchRule: CellIndexMatchRule6
 				OpenSpan.Adapters.Web.MatchRules.TableCellColumnIndexMatchRule tableCellColumnIndexMatchRule8 = new OpenSpan.Adapters.Web.MatchRules.TableCellColumnIndexMatchRule();
 				{
-					SetId((System.ComponentModel.IComponent) tableCellColumnIndexMatchRule8, new OpenSpan.Design.ComponentIdentity("TableCellColumnIndexMatchRule-8CBBC9AE73A5A00"));
+					SetId(tableCellColumnIndexMatchRule8, new OpenSpan.Design.ComponentIdentity("TableCellColumnIndexMatchRule-8CBBC9AE73A5A00"));
 					tableCellColumnIndexMatchRule8.ColumnIndex = 6;
 				}
 				#endregion

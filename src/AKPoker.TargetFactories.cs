@@ -70,7 +70,7 @@ namespace HTMLGrid_to_Excel
             // 
             // moduleNameMatchRule542
             // 
-            ((global::OpenSpan.Adapters.MatchRules.TextMatchRule)(moduleNameMatchRule542)).Text = textMatchData;
+            moduleNameMatchRule542.Text = textMatchData;
             // 
             // activeXFactory1
             // 
@@ -114,7 +114,7 @@ namespace HTMLGrid_to_Excel
             // 
             // moduleNameMatchRule542
             // 
-            ((global::OpenSpan.Adapters.MatchRules.TextMatchRule)(moduleNameMatchRule542)).Text = textMatchData;
+            moduleNameMatchRule542.Text = textMatchData;
             return moduleNameMatchRule542;
         }
         
@@ -148,7 +148,7 @@ namespace HTMLGrid_to_Excel
             // 
             // moduleNameMatchRule544
             // 
-            ((global::OpenSpan.Adapters.MatchRules.TextMatchRule)(moduleNameMatchRule544)).Text = textMatchData1;
+            moduleNameMatchRule544.Text = textMatchData1;
             // 
             // microsoftHtmlFactory1
             // 
@@ -192,7 +192,7 @@ namespace HTMLGrid_to_Excel
             // 
             // moduleNameMatchRule544
             // 
-            ((global::OpenSpan.Adapters.MatchRules.TextMatchRule)(moduleNameMatchRule544)).Text = textMatchData1;
+            moduleNameMatchRule544.Text = textMatchData1;
             return moduleNameMatchRule544;
         }
         #endregion
